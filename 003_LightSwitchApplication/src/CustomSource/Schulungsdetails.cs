@@ -240,7 +240,7 @@ namespace LightSwitchApplication
                 }
                 private static Microsoft.LightSwitch.IDataServiceQueryable _Schulung_CreateQuery(LightSwitchApplication.Schulungsdetails.DetailsClass d, object[] args)
                 {
-                    return null;
+                    return Microsoft.LightSwitch.DataServiceQueryable.Where(d.Screen.DataWorkspace.ApplicationData.Schulungen, s => s.Id == d.Screen.SchulungId);
                 }
                 private static void _Schulung_OnValueChanged(LightSwitchApplication.Schulungsdetails s)
                 {
