@@ -49,6 +49,16 @@ namespace Schulungsverwaltung.Tests
             get { return client::LightSwitchApplication.Application.Current; }
         }
 
+        internal static T Active<T>() where T : class
+        {
+            return (T)((Microsoft.LightSwitch.Client.IApplicationInternal)App).ActiveScreen;
+        }
+
+        internal static int OpenScreens
+        {
+            get { return ((Microsoft.LightSwitch.Client.IApplicationInternal)App).Screens.Count; }
+        }
+
         internal static DataWorkspace Workspace()
         {
             return App.CreateDataWorkspace();
