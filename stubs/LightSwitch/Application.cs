@@ -16,13 +16,11 @@ namespace Microsoft.LightSwitch.Client
 {
     public interface IScreenObject
     {
-        string Name { get; }
         string DisplayName { get; }
     }
 
     public interface IClientApplication : IModule
     {
-        IApplicationDefinition ApplicationDefinition { get; }
     }
 }
 
@@ -92,7 +90,7 @@ namespace Microsoft.LightSwitch.Framework.Client
 
         IEnumerable<string> IApplicationInternal.NavigationCommands
         {
-            get { return ApplicationDetails<TApplication, TDetails>.Commands.Select(c => c.Name); }
+            get { return ApplicationDetails<TApplication, TDetails>.CommandEntries.Select(c => c.Name); }
         }
 
         List<IScreenObject> IApplicationInternal.Screens
@@ -145,7 +143,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 {
     public abstract class ApplicationDetails<TApplication, TDetails> : DetailsBase
     {
-        internal static readonly List<DetailsEntry> Commands = new List<DetailsEntry>();
+        internal static readonly List<DetailsEntry> CommandEntries = new List<DetailsEntry>();
 
         public class Entry
         {
@@ -160,12 +158,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
-    /// <summary>An application-level command, such as the navigation's Show… commands.</summary>
-    public sealed class ApplicationCommand<TApplication, TDetails> : IExecutable
+    /// <summary>A command: CanExecute and Execute of the executable object that the generated code creates.</summary>
+    public abstract class CommandDetails : IExecutable
     {
         private readonly IExecutable executable;
 
-        private ApplicationCommand(IExecutable executable)
+        internal CommandDetails(IExecutable executable)
         {
             this.executable = executable;
         }
@@ -179,24 +177,78 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             executable.Execute();
         }
+    }
+
+    public abstract class CommandEntry<TDetails, TData> : DetailsEntry<TDetails, TData> where TData : class, new()
+    {
+        private readonly Func<TDetails, IExecutable> createExecutable;
+
+        internal CommandEntry(string name, DetailsStub<TDetails, TData> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, stub)
+        {
+            createExecutable = createExecutableObject;
+        }
+
+        internal IExecutable CreateExecutable(object details)
+        {
+            return createExecutable((TDetails)details);
+        }
+    }
+
+    public abstract class MethodEntry<TDetails, TData> : DetailsEntry<TDetails, TData> where TData : class, new()
+    {
+        internal readonly Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> CanInvoke;
+        internal readonly Action<TDetails, ReadOnlyCollection<object>> Invoke;
+
+        internal MethodEntry(string name, DetailsStub<TDetails, TData> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, stub)
+        {
+            CanInvoke = canInvoke;
+            Invoke = invokeMethod;
+        }
+    }
+
+    /// <summary>A method: CreateInvocation gives an invocation that checks CanInvoke and runs InvokeMethod.</summary>
+    public abstract class MethodDetails<TDetails> : IMethod
+    {
+        private readonly TDetails details;
+        private readonly string name;
+        private readonly Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke;
+        private readonly Action<TDetails, ReadOnlyCollection<object>> invoke;
+
+        internal MethodDetails(object details, string name, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invoke)
+        {
+            this.details = (TDetails)details;
+            this.name = name;
+            this.canInvoke = canInvoke;
+            this.invoke = invoke;
+        }
+
+        public IExecutable CreateInvocation(params object[] args)
+        {
+            return new MethodInvocation<TDetails>(name, details, args, canInvoke, invoke);
+        }
+    }
+
+    /// <summary>An application-level command, such as the navigation's Show… commands.</summary>
+    public sealed class ApplicationCommand<TApplication, TDetails> : CommandDetails
+    {
+        private ApplicationCommand(IExecutable executable) : base(executable)
+        {
+        }
 
         public sealed class Data
         {
         }
 
-        public sealed class Entry : DetailsEntry<TDetails, Data>
+        public sealed class Entry : CommandEntry<TDetails, Data>
         {
-            private readonly Func<TDetails, IExecutable> createExecutable;
-
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, stub)
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, stub, createExecutableObject)
             {
-                createExecutable = createExecutableObject;
-                ApplicationDetails<TApplication, TDetails>.Commands.Add(this);
+                ApplicationDetails<TApplication, TDetails>.CommandEntries.Add(this);
             }
 
             internal override object GetItem(object details)
             {
-                return new ApplicationCommand<TApplication, TDetails>(createExecutable((TDetails)details));
+                return new ApplicationCommand<TApplication, TDetails>(CreateExecutable(details));
             }
         }
     }
@@ -243,40 +295,25 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
 namespace Microsoft.LightSwitch.Details.Framework
 {
-    public sealed class ApplicationMethod<TApplication, TDetails> : IMethod
+    public sealed class ApplicationMethod<TApplication, TDetails> : MethodDetails<TDetails>
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private ApplicationMethod(TDetails details, Entry entry)
+        private ApplicationMethod(object details, Entry entry) : base(details, entry.Name, entry.CanInvoke, entry.Invoke)
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public IExecutable CreateInvocation(params object[] args)
-        {
-            return new MethodInvocation<TDetails>(entry.Name, details, args, entry.CanInvoke, entry.Invoke);
         }
 
         public sealed class Data
         {
         }
 
-        public sealed class Entry : DetailsEntry<TDetails, Data>
+        public sealed class Entry : MethodEntry<TDetails, Data>
         {
-            internal readonly Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> CanInvoke;
-            internal readonly Action<TDetails, ReadOnlyCollection<object>> Invoke;
-
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, stub)
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, stub, canInvoke, invokeMethod)
             {
-                CanInvoke = canInvoke;
-                Invoke = invokeMethod;
             }
 
             internal override object GetItem(object details)
             {
-                return new ApplicationMethod<TApplication, TDetails>((TDetails)details, this);
+                return new ApplicationMethod<TApplication, TDetails>(details, this);
             }
         }
     }

@@ -40,7 +40,6 @@ namespace Microsoft.LightSwitch
 
     public interface IDataServiceQueryable : IEnumerable
     {
-        Type ElementType { get; }
     }
 
     public interface IDataServiceQueryable<T> : IDataServiceQueryable, IEnumerable<T>
@@ -91,8 +90,6 @@ namespace Microsoft.LightSwitch
             change(copy);
             return copy;
         }
-
-        public Type ElementType { get { return typeof(T); } }
 
         public IEnumerator<T> GetEnumerator()
         {
@@ -168,12 +165,10 @@ namespace Microsoft.LightSwitch.Model
 {
     public interface IModuleDefinition
     {
-        string Name { get; }
     }
 
     public interface IApplicationDefinition
     {
-        string Name { get; }
         string DisplayName { get; }
         IModuleDefinition Module { get; }
     }

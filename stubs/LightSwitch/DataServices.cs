@@ -43,11 +43,6 @@ namespace Microsoft.LightSwitch.Framework
             get { return name; }
         }
 
-        public Type ElementType
-        {
-            get { return typeof(T); }
-        }
-
         public T AddNew()
         {
             T entity = (T)Wrap(Service.Implementation.CreateEntity(typeof(T)));
@@ -204,11 +199,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
                 }
             }
             throw new InvalidOperationException("No entity set for " + entityType.Name);
-        }
-
-        IEnumerable<string> IDataServiceDetailsInternal.EntitySetNames
-        {
-            get { return Entries.OfType<IEntitySetEntry>().Select(e => ((DetailsEntry)e).Name); }
         }
 
         IEnumerable<Type> IDataServiceDetailsInternal.EntityTypes

@@ -29,7 +29,6 @@ namespace Microsoft.LightSwitch.Details
         IEnumerable<T> Execute<T>(string queryName, object[] arguments, IEnumerable<string> includes) where T : class;
         Microsoft.LightSwitch.Framework.IEntitySetInternal GetEntitySet(Type entityType);
         object Wrap(Microsoft.LightSwitch.Internal.IEntityImplementation implementation);
-        IEnumerable<string> EntitySetNames { get; }
         IEnumerable<Type> EntityTypes { get; }
         void SaveChanges();
     }
@@ -106,6 +105,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
 
         internal TData GetData(TDetails details)
+        {
+            return GetData(stub, details);
+        }
+
+        /// <summary>The Data a stub reaches in a details object, created on first use.</summary>
+        internal static TData GetData(DetailsStub<TDetails, TData> stub, TDetails details)
         {
             TData result = null;
             stub((TDetails d, ref TData data, object state) =>

@@ -92,19 +92,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
         internal static readonly List<EntityPropertyEntry<TEntity, TDetails>> Entries = new List<EntityPropertyEntry<TEntity, TDetails>>();
-        internal static Entry TypeEntry;
         private IEntityImplementation implementation;
 
         public sealed class Entry
         {
-            internal readonly Func<Microsoft.LightSwitch.Framework.EntitySet<TEntity>, TEntity> CreateNew;
-            internal readonly Action<TEntity> Created;
-
             public Entry(Func<Microsoft.LightSwitch.Framework.EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
             {
-                CreateNew = createNew;
-                Created = created;
-                TypeEntry = this;
                 EntityTypeRegistry.Entries[typeof(TEntity)] = Tuple.Create<Delegate, Delegate>(createNew, created);
             }
         }
@@ -346,18 +339,8 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TEntity : Microsoft.LightSwitch.Framework.Base.EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private EntityStorageProperty(TDetails details, Entry entry)
+        private EntityStorageProperty()
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public TValue Value
-        {
-            get { return entry.GetImplementationValue(details); }
         }
 
         public sealed class Data
@@ -380,7 +363,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(object details)
             {
-                return new EntityStorageProperty<TEntity, TDetails, TValue>((TDetails)details, this);
+                return new EntityStorageProperty<TEntity, TDetails, TValue>();
             }
         }
     }
@@ -389,18 +372,8 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TEntity : Microsoft.LightSwitch.Framework.Base.EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private EntityComputedProperty(TDetails details, Entry entry)
+        private EntityComputedProperty()
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public TValue Value
-        {
-            get { return entry.ComputeValue(details.Entity); }
         }
 
         public sealed class Data
@@ -419,7 +392,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(object details)
             {
-                return new EntityComputedProperty<TEntity, TDetails, TValue>((TDetails)details, this);
+                return new EntityComputedProperty<TEntity, TDetails, TValue>();
             }
         }
     }
@@ -429,18 +402,8 @@ namespace Microsoft.LightSwitch.Details.Framework
         where TDetails : EntityDetails<TEntity, TDetails>, new()
         where TValue : class
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private EntityReferenceProperty(TDetails details, Entry entry)
+        private EntityReferenceProperty()
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public TValue Value
-        {
-            get { return entry.GetImplementationValue(details); }
         }
 
         public sealed class Data
@@ -466,7 +429,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal override object GetItem(object details)
             {
-                return new EntityReferenceProperty<TEntity, TDetails, TValue>((TDetails)details, this);
+                return new EntityReferenceProperty<TEntity, TDetails, TValue>();
             }
         }
     }

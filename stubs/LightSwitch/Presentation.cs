@@ -92,9 +92,7 @@ namespace System.Windows.Data
 {
     public enum BindingMode
     {
-        TwoWay,
-        OneWay,
-        OneTime
+        OneWay
     }
 
     public interface IValueConverter
@@ -243,9 +241,7 @@ namespace Microsoft.LightSwitch.Presentation.Extensions
     public enum MessageBoxOption
     {
         Ok,
-        OkCancel,
-        YesNo,
-        YesNoCancel
+        YesNo
     }
 
     public static class ScreenExtensions
@@ -333,11 +329,8 @@ namespace System.Runtime.InteropServices.Automation
 
     public sealed class WordDocuments
     {
-        public int Count { get; private set; }
-
         public object Add()
         {
-            Count++;
             return this;
         }
     }

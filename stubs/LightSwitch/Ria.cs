@@ -199,17 +199,8 @@ namespace System.ServiceModel.DomainServices.Client
         }
     }
 
-    public sealed class EntitySet<TEntity> : EntitySet, IEnumerable<TEntity> where TEntity : Entity
+    public sealed class EntitySet<TEntity> : EntitySet where TEntity : Entity
     {
-        public IEnumerator<TEntity> GetEnumerator()
-        {
-            return Entities.Cast<TEntity>().Where(e => e.State != EntityState.Deleted).ToList().GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
     }
 
     public abstract class EntityContainer

@@ -36,7 +36,6 @@ namespace Microsoft.LightSwitch.Client
 
     internal interface IVisualCollectionInternal : IEnumerable
     {
-        Type ElementType { get; }
         object SelectedItem { get; set; }
         object AddNew();
         void DeleteSelected();
@@ -161,11 +160,6 @@ namespace Microsoft.LightSwitch.Framework.Client
             }
         }
 
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
         internal void Load(IDataServiceQueryable source)
         {
             query = source;
@@ -204,16 +198,6 @@ namespace Microsoft.LightSwitch.Framework.Client
                 items.Remove(selectedItem);
                 SelectedItem = items.FirstOrDefault();
             }
-        }
-
-        public void Refresh()
-        {
-            Load(query);
-        }
-
-        Type IVisualCollectionInternal.ElementType
-        {
-            get { return typeof(T); }
         }
 
         object IVisualCollectionInternal.SelectedItem
@@ -461,33 +445,65 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     {
     }
 
-    public sealed class ScreenCollectionProperty<TScreen, TDetails, T> : IScreenPropertyInternal
-        where TScreen : Microsoft.LightSwitch.Framework.Client.ScreenObject<TScreen, TDetails>
-        where TDetails : ScreenDetails<TScreen, TDetails>, new()
-        where T : class
+    /// <summary>A property of a screen as the shell sees it: its name and value.</summary>
+    public abstract class ScreenPropertyDetails : IScreenPropertyInternal
     {
         private readonly string name;
-        private readonly Microsoft.LightSwitch.Framework.Client.VisualCollection<T> collection;
+        private readonly Func<object> value;
+        private readonly Action<object> setValue;
 
-        private ScreenCollectionProperty(string name, Microsoft.LightSwitch.Framework.Client.VisualCollection<T> collection)
+        internal ScreenPropertyDetails(string name, Func<object> value, Action<object> setValue)
         {
             this.name = name;
-            this.collection = collection;
+            this.value = value;
+            this.setValue = setValue;
         }
 
-        public string Name
+        string IScreenPropertyInternal.Name
         {
             get { return name; }
         }
 
-        public object Value
+        object IScreenPropertyInternal.Value
         {
-            get { return collection; }
+            get { return value(); }
         }
 
-        void IScreenPropertyInternal.SetValue(object value)
+        void IScreenPropertyInternal.SetValue(object newValue)
         {
-            throw new InvalidOperationException(name + " is a collection.");
+            if (setValue == null)
+            {
+                throw new InvalidOperationException(name + " is loaded by its query.");
+            }
+            setValue(newValue);
+        }
+    }
+
+    public abstract class ScreenPropertyEntry<TScreen, TDetails, TData> : ScreenPropertyEntry<TScreen, TDetails>
+        where TScreen : Microsoft.LightSwitch.Framework.Client.ScreenObject<TScreen, TDetails>
+        where TDetails : ScreenDetails<TScreen, TDetails>, new()
+        where TData : class, new()
+    {
+        private readonly DetailsStub<TDetails, TData> stub;
+
+        internal ScreenPropertyEntry(string name, DetailsStub<TDetails, TData> stub) : base(name)
+        {
+            this.stub = stub;
+        }
+
+        internal TData GetData(TDetails details)
+        {
+            return DetailsEntry<TDetails, TData>.GetData(stub, details);
+        }
+    }
+
+    public sealed class ScreenCollectionProperty<TScreen, TDetails, T> : ScreenPropertyDetails
+        where TScreen : Microsoft.LightSwitch.Framework.Client.ScreenObject<TScreen, TDetails>
+        where TDetails : ScreenDetails<TScreen, TDetails>, new()
+        where T : class
+    {
+        private ScreenCollectionProperty(string name, Microsoft.LightSwitch.Framework.Client.VisualCollection<T> collection) : base(name, () => collection, null)
+        {
         }
 
         public sealed class Data
@@ -495,17 +511,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             internal Microsoft.LightSwitch.Framework.Client.VisualCollection<T> Collection;
         }
 
-        public sealed class Entry : ScreenPropertyEntry<TScreen, TDetails>
+        public sealed class Entry : ScreenPropertyEntry<TScreen, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
             private readonly Func<TDetails, object[], IDataServiceQueryable> createQuery;
             private readonly Action<TScreen> selectionChanged;
             private readonly Action<TScreen, bool> onLoaded;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Action<TScreen, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder> validate, Func<TDetails, object[], IDataServiceQueryable> createQuery, Action<TScreen> selectionChanged, Action<TScreen, NotifyCollectionChangedEventArgs> onCollectionChanged, Action<TScreen, bool> onLoaded)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
                 this.createQuery = createQuery;
                 this.selectionChanged = selectionChanged;
                 this.onLoaded = onLoaded;
@@ -513,7 +527,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
             internal Microsoft.LightSwitch.Framework.Client.VisualCollection<T> GetCollection(TDetails details)
             {
-                Data data = new PropertyData<Data>(stub).GetData(details);
+                Data data = GetData(details);
                 if (data.Collection == null)
                 {
                     data.Collection = new Microsoft.LightSwitch.Framework.Client.VisualCollection<T>();
@@ -539,32 +553,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
     }
 
-    public sealed class ScreenLocalProperty<TScreen, TDetails, T> : IScreenPropertyInternal
+    public sealed class ScreenLocalProperty<TScreen, TDetails, T> : ScreenPropertyDetails
         where TScreen : Microsoft.LightSwitch.Framework.Client.ScreenObject<TScreen, TDetails>
         where TDetails : ScreenDetails<TScreen, TDetails>, new()
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
         private ScreenLocalProperty(TDetails details, Entry entry)
+            : base(entry.Name, () => entry.GetData(details).Value, value => ScreenDetails<TScreen, TDetails>.SetValue(details.Screen, entry, (T)value))
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public string Name
-        {
-            get { return entry.Name; }
-        }
-
-        public object Value
-        {
-            get { return entry.GetData(details).Value; }
-        }
-
-        void IScreenPropertyInternal.SetValue(object value)
-        {
-            ScreenDetails<TScreen, TDetails>.SetValue(details.Screen, entry, (T)value);
         }
 
         public sealed class Data
@@ -572,21 +567,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             internal T Value;
         }
 
-        public sealed class Entry : ScreenPropertyEntry<TScreen, TDetails>
+        public sealed class Entry : ScreenPropertyEntry<TScreen, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
             internal readonly Action<TScreen> OnValueChanged;
 
             public Entry(string name, bool isReadOnly, DetailsStub<TDetails, Data> stub, Action<TScreen, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder> validate, Action<TScreen> onValueChanged)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
                 OnValueChanged = onValueChanged;
-            }
-
-            internal Data GetData(TDetails details)
-            {
-                return new PropertyData<Data>(stub).GetData(details);
             }
 
             internal override object GetItem(object details)
@@ -596,33 +584,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
     }
 
-    public sealed class ScreenReferenceProperty<TScreen, TDetails, T> : IScreenPropertyInternal
+    public sealed class ScreenReferenceProperty<TScreen, TDetails, T> : ScreenPropertyDetails
         where TScreen : Microsoft.LightSwitch.Framework.Client.ScreenObject<TScreen, TDetails>
         where TDetails : ScreenDetails<TScreen, TDetails>, new()
         where T : class
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private ScreenReferenceProperty(TDetails details, Entry entry)
+        private ScreenReferenceProperty(TDetails details, Entry entry) : base(entry.Name, () => entry.GetData(details).Value, null)
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public string Name
-        {
-            get { return entry.Name; }
-        }
-
-        public object Value
-        {
-            get { return entry.GetData(details).Value; }
-        }
-
-        void IScreenPropertyInternal.SetValue(object value)
-        {
-            throw new InvalidOperationException(entry.Name + " is loaded by its query.");
         }
 
         public sealed class Data
@@ -630,25 +598,18 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             internal T Value;
         }
 
-        public sealed class Entry : ScreenPropertyEntry<TScreen, TDetails>
+        public sealed class Entry : ScreenPropertyEntry<TScreen, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
             private readonly Func<TDetails, object[], IDataServiceQueryable> createQuery;
             private readonly Action<TScreen> onValueChanged;
             private readonly Action<TScreen, bool> onLoaded;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Action<TScreen, Microsoft.LightSwitch.Framework.Client.ScreenValidationResultsBuilder> validate, Func<TDetails, object[], IDataServiceQueryable> createQuery, Action<TScreen> onValueChanged, Action<TScreen, bool> onLoaded)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
                 this.createQuery = createQuery;
                 this.onValueChanged = onValueChanged;
                 this.onLoaded = onLoaded;
-            }
-
-            internal Data GetData(TDetails details)
-            {
-                return new PropertyData<Data>(stub).GetData(details);
             }
 
             internal override void Load(TDetails details)
@@ -671,107 +632,51 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
     }
 
-    /// <summary>Reaches the Data of a property through its stub.</summary>
-    internal sealed class PropertyData<TData> where TData : class, new()
-    {
-        private readonly Delegate stub;
-
-        internal PropertyData(Delegate stub)
-        {
-            this.stub = stub;
-        }
-
-        internal TData GetData<TDetails>(TDetails details)
-        {
-            TData result = null;
-            ((DetailsStub<TDetails, TData>)stub)((TDetails d, ref TData data, object state) =>
-            {
-                if (data == null)
-                {
-                    data = new TData();
-                }
-                result = data;
-            }, details, null);
-            return result;
-        }
-    }
-
-    public sealed class ScreenCommand<TScreen, TDetails> : IExecutable
+    public sealed class ScreenCommand<TScreen, TDetails> : CommandDetails
         where TScreen : Microsoft.LightSwitch.Framework.Client.ScreenObject<TScreen, TDetails>
         where TDetails : ScreenDetails<TScreen, TDetails>, new()
     {
-        private readonly IExecutable executable;
-
-        private ScreenCommand(IExecutable executable)
+        private ScreenCommand(IExecutable executable) : base(executable)
         {
-            this.executable = executable;
-        }
-
-        public bool CanExecute
-        {
-            get { return executable.CanExecute; }
-        }
-
-        public void Execute()
-        {
-            executable.Execute();
         }
 
         public sealed class Data
         {
         }
 
-        public sealed class Entry : DetailsEntry<TDetails, Data>
+        public sealed class Entry : CommandEntry<TDetails, Data>
         {
-            private readonly Func<TDetails, IExecutable> createExecutable;
-
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, stub)
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, stub, createExecutableObject)
             {
-                createExecutable = createExecutableObject;
                 ScreenDetails<TScreen, TDetails>.CommandEntries.Add(this);
             }
 
             internal override object GetItem(object details)
             {
-                return new ScreenCommand<TScreen, TDetails>(createExecutable((TDetails)details));
+                return new ScreenCommand<TScreen, TDetails>(CreateExecutable(details));
             }
         }
     }
 
-    public sealed class ScreenMethod<TScreen, TDetails> : IMethod
+    public sealed class ScreenMethod<TScreen, TDetails> : MethodDetails<TDetails>
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private ScreenMethod(TDetails details, Entry entry)
+        private ScreenMethod(object details, Entry entry) : base(details, entry.Name, entry.CanInvoke, entry.Invoke)
         {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public IExecutable CreateInvocation(params object[] args)
-        {
-            return new MethodInvocation<TDetails>(entry.Name, details, args, entry.CanInvoke, entry.Invoke);
         }
 
         public sealed class Data
         {
         }
 
-        public sealed class Entry : DetailsEntry<TDetails, Data>
+        public sealed class Entry : MethodEntry<TDetails, Data>
         {
-            internal readonly Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> CanInvoke;
-            internal readonly Action<TDetails, ReadOnlyCollection<object>> Invoke;
-
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, stub)
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, stub, canInvoke, invokeMethod)
             {
-                CanInvoke = canInvoke;
-                Invoke = invokeMethod;
             }
 
             internal override object GetItem(object details)
             {
-                return new ScreenMethod<TScreen, TDetails>((TDetails)details, this);
+                return new ScreenMethod<TScreen, TDetails>(details, this);
             }
         }
     }

@@ -239,6 +239,10 @@ namespace Microsoft.LightSwitch.Runtime.Shell
                 throw new InvalidOperationException("No screen " + screen + ".");
             }
             string[] values = (args ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            if (values.Length != show.GetParameters().Length)
+            {
+                throw new InvalidOperationException("open " + screen + " takes: " + string.Join(" ", show.GetParameters().Select(p => p.Name)));
+            }
             show.Invoke(application, show.GetParameters().Select((p, i) => Parse(values[i], p.ParameterType)).ToArray());
             Show();
         }
