@@ -74,8 +74,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
 
         /// <summary>Runs the static constructors of a generated details class and of its nested entry holders.</summary>
+        private static readonly HashSet<Type> initialized = new HashSet<Type>();
+
         internal static void EnsureEntries(Type detailsType)
         {
+            if (!initialized.Add(detailsType))
+            {
+                return;
+            }
             RuntimeHelpers.RunClassConstructor(detailsType.TypeHandle);
             foreach (Type nested in detailsType.GetNestedTypes(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
             {

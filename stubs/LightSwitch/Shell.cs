@@ -359,9 +359,13 @@ namespace Microsoft.LightSwitch.Runtime.Shell
                     {
                         text = control.Control.ToString();
                     }
-                    else if (!string.IsNullOrEmpty(control.Describe(value)))
+                    else
                     {
-                        text += " [" + control.Describe(value) + "]";
+                        string bound = control.Describe(value);
+                        if (bound.Length > 0)
+                        {
+                            text += " [" + bound + "]";
+                        }
                     }
                 }
                 values.Add(member.Name + "=" + text);

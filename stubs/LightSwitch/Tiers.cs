@@ -152,7 +152,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
                 {
                     Microsoft.LightSwitch.Runtime.EntityMembers.Copy(stored[i], changes[i]);
                     changes[i].State = EntityState.Unmodified;
-                    changes[i].GetType().GetMethod("RaisePropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(changes[i], new object[] { "Id" });
                 }
             }
         }
@@ -363,14 +362,29 @@ namespace Microsoft.LightSwitch.Runtime
     /// <summary>Reads and writes the [DataMember] values of implementation entities.</summary>
     internal static class EntityMembers
     {
+        private static readonly Dictionary<Type, PropertyInfo[]> dataMembers = new Dictionary<Type, PropertyInfo[]>();
+        private static readonly Dictionary<Type, PropertyInfo> keys = new Dictionary<Type, PropertyInfo>();
+
         internal static IEnumerable<PropertyInfo> DataMembers(Type type)
         {
-            return type.GetProperties().Where(p => p.GetCustomAttribute<DataMemberAttribute>() != null && p.CanWrite);
+            PropertyInfo[] members;
+            if (!dataMembers.TryGetValue(type, out members))
+            {
+                members = type.GetProperties().Where(p => p.GetCustomAttribute<DataMemberAttribute>() != null && p.CanWrite).ToArray();
+                dataMembers[type] = members;
+            }
+            return members;
         }
 
         private static PropertyInfo Key(Type type)
         {
-            return type.GetProperties().First(p => p.GetCustomAttribute<KeyAttribute>() != null);
+            PropertyInfo key;
+            if (!keys.TryGetValue(type, out key))
+            {
+                key = type.GetProperties().First(p => p.GetCustomAttribute<KeyAttribute>() != null);
+                keys[type] = key;
+            }
+            return key;
         }
 
         internal static object GetKey(object entity)
