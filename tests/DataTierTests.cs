@@ -29,15 +29,16 @@ namespace Schulungsverwaltung.Tests
             Assert.Equal("Meier", enrolment.Schulung.Referent.Name);
 
             enrolment.Teilnehmer.Firma = "Contoso";
-            fresh.ApplicationData.Referenten.Single().Delete();
-            AddReferent(fresh, "Udo", "Lang");
+            Referent meier = enrolment.Schulung.Referent;
+            enrolment.Schulung.Referent = AddReferent(fresh, "Udo", "Lang");
+            meier.Delete();
             fresh.ApplicationData.SaveChanges();
 
             Start(dataFile: program.DataFile);
             DataWorkspace restarted = Workspace();
             Assert.Equal("Contoso", restarted.ApplicationData.Teilnehmer.Single().Firma);
             Assert.Equal("Lang", restarted.ApplicationData.Referenten.Single().Name);
-            Assert.Single(restarted.ApplicationData.Schulungen);
+            Assert.Equal("Lang", restarted.ApplicationData.Schulungen.Single().Referent.Name);
         }
 
         [Fact]

@@ -190,6 +190,25 @@ namespace Schulungsverwaltung.Tests
         }
 
         [Fact]
+        public void DeletingWhatAnotherRowStillRefersToIsRefusedUntilThatRowIsGone()
+        {
+            Seeded();
+            App.ShowSchulungsliste();
+            Schulungsliste kurse = Active<Schulungsliste>();
+            kurse.Schulungen.DeleteSelected();
+            ValidationException refused = Assert.Throws<ValidationException>(() => kurse.Save());
+            Assert.Equal("Schulung 1 cannot be deleted: TeilnehmerSchulungen 1 still refers to it.", refused.Message);
+            Assert.Equal(3, Workspace().ApplicationData.Schulungen.Count());
+
+            App.ShowTeilnehmerliste();
+            Teilnehmerliste teilnehmer = Active<Teilnehmerliste>();
+            teilnehmer.TeilnehmerSchulungen.DeleteSelected();
+            teilnehmer.Save();
+            kurse.Save();
+            Assert.Equal(new[] { "C# <Grundlagen> & mehr", "Word" }, Workspace().ApplicationData.Schulungen.Select(s => s.Schulungsthema));
+        }
+
+        [Fact]
         public void InfoCountsWhatIsStored()
         {
             Seeded();

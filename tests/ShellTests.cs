@@ -33,6 +33,14 @@ namespace Schulungsverwaltung.Tests
         }
 
         [Fact]
+        public void SwitchingBackToInfoCountsAgain()
+        {
+            string output = Run("open Info\nopen Referentenliste\nadd Referenten\nset Referenten.Name Meier\nsave\nswitch 1\n").Output.ToString();
+
+            Assert.Contains("AnzahlReferenten: 1 Referenten", output);
+        }
+
+        [Fact]
         public void FarbConverterShowsPricesUpTo500InRed()
         {
             FarbConverter converter = new FarbConverter();

@@ -332,7 +332,22 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         internal readonly List<IScreenObject> Screens = new List<IScreenObject>();
 
-        internal IScreenObject ActiveScreen { get; set; }
+        private IScreenObject activeScreen;
+
+        /// <summary>The screen the shell works on; a shown screen that becomes it runs its Activated again.</summary>
+        internal IScreenObject ActiveScreen
+        {
+            get { return activeScreen; }
+            set
+            {
+                bool changed = value != activeScreen;
+                activeScreen = value;
+                if (changed && value != null)
+                {
+                    ((IScreenInternal)value).Activate();
+                }
+            }
+        }
     }
 
     public abstract class ClientApplicationDetails<TApplication, TDetails, TPropertySet, TCommandSet, TMethodSet> : ClientApplicationDetails<TApplication, TDetails>, IClientApplicationDetails

@@ -93,6 +93,7 @@ namespace System.ServiceModel.DomainServices.Client
         private readonly Entity parent;
         private readonly Func<TEntity, bool> filter;
         private TEntity entity;
+        private TEntity released;
 
         public EntityRef(Entity parent, string memberName, Func<TEntity, bool> entityPredicate)
         {
@@ -108,10 +109,16 @@ namespace System.ServiceModel.DomainServices.Client
                 {
                     return entity;
                 }
+                // Set to null while the foreign key still names the entity it had: the setter is releasing it.
+                if (entity == null && released != null && filter(released))
+                {
+                    return null;
+                }
                 return parent.Related(filter).FirstOrDefault();
             }
             set
             {
+                released = value == null ? Entity : null;
                 entity = value;
             }
         }

@@ -25,6 +25,7 @@ namespace Microsoft.LightSwitch.Client
         IDictionary<string, Microsoft.LightSwitch.Presentation.Framework.ContentItemProxy> Controls { get; }
         void Save();
         void Refresh();
+        void Activate();
     }
 
     internal interface IScreenPropertyInternal
@@ -108,6 +109,14 @@ namespace Microsoft.LightSwitch.Framework.Client
             foreach (Microsoft.LightSwitch.Presentation.Framework.ContentItemProxy proxy in controls.Values)
             {
                 proxy.Show(Details.ContentOwner(proxy.Name));
+            }
+        }
+
+        void IScreenInternal.Activate()
+        {
+            if (Details.Shown)
+            {
+                ScreenDetails<TScreen, TDetails>.ScreenEntry.Activated((TScreen)this);
             }
         }
 

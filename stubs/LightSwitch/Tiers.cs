@@ -244,6 +244,16 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             Microsoft.LightSwitch.Runtime.Store store = Store;
             Dictionary<Tuple<Type, object>, object> keys = new Dictionary<Tuple<Type, object>, object>();
             List<Entity> stored = new List<Entity>();
+            List<Entity> after = store.EntitySets.SelectMany(s => s.Entities).Where(e => !changes.Any(c => Microsoft.LightSwitch.Runtime.EntityMembers.SameEntity(c, e)))
+                .Concat(changes.Where(c => c.State != EntityState.Deleted)).ToList();
+            foreach (Entity deleted in changes.Where(c => c.State == EntityState.Deleted))
+            {
+                Entity referrer = after.FirstOrDefault(e => Microsoft.LightSwitch.Runtime.EntityMembers.RefersTo(e, deleted));
+                if (referrer != null)
+                {
+                    throw new ValidationException(deleted.GetType().Name + " " + Microsoft.LightSwitch.Runtime.EntityMembers.GetKey(deleted) + " cannot be deleted: " + referrer.GetType().Name + " " + Microsoft.LightSwitch.Runtime.EntityMembers.GetKey(referrer) + " still refers to it.");
+                }
+            }
             foreach (Entity change in changes)
             {
                 EntitySet set = store.GetEntitySet(change.GetType());
@@ -407,6 +417,21 @@ namespace Microsoft.LightSwitch.Runtime
                 member.SetValue(to, member.GetValue(from));
             }
             to.Loading = false;
+        }
+
+        internal static bool SameEntity(Entity one, Entity other)
+        {
+            return one.GetType() == other.GetType() && object.Equals(GetKey(one), GetKey(other));
+        }
+
+        internal static bool RefersTo(Entity entity, Entity target)
+        {
+            return entity.GetType().GetProperties().Any(navigation =>
+            {
+                AssociationAttribute association = navigation.GetCustomAttribute<AssociationAttribute>();
+                return association != null && association.IsForeignKey && navigation.PropertyType == target.GetType()
+                    && object.Equals(entity.GetType().GetProperty(association.ThisKey).GetValue(entity), GetKey(target));
+            });
         }
 
         internal static void RemapForeignKeys(Entity entity, Dictionary<Tuple<Type, object>, object> keys)
