@@ -244,8 +244,8 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             Microsoft.LightSwitch.Runtime.Store store = Store;
             Dictionary<Tuple<Type, object>, object> keys = new Dictionary<Tuple<Type, object>, object>();
             List<Entity> stored = new List<Entity>();
-            List<Entity> after = store.EntitySets.SelectMany(s => s.Entities).Where(e => !changes.Any(c => Microsoft.LightSwitch.Runtime.EntityMembers.SameEntity(c, e)))
-                .Concat(changes.Where(c => c.State != EntityState.Deleted)).ToList();
+            IEnumerable<Entity> after = store.EntitySets.SelectMany(s => s.Entities).Where(e => !changes.Any(c => Microsoft.LightSwitch.Runtime.EntityMembers.SameEntity(c, e)))
+                .Concat(changes.Where(c => c.State != EntityState.Deleted));
             foreach (Entity deleted in changes.Where(c => c.State == EntityState.Deleted))
             {
                 Entity referrer = after.FirstOrDefault(e => Microsoft.LightSwitch.Runtime.EntityMembers.RefersTo(e, deleted));
@@ -374,6 +374,7 @@ namespace Microsoft.LightSwitch.Runtime
     {
         private static readonly Dictionary<Type, PropertyInfo[]> dataMembers = new Dictionary<Type, PropertyInfo[]>();
         private static readonly Dictionary<Type, PropertyInfo> keys = new Dictionary<Type, PropertyInfo>();
+        private static readonly Dictionary<Type, Tuple<Type, PropertyInfo>[]> foreignKeys = new Dictionary<Type, Tuple<Type, PropertyInfo>[]>();
 
         internal static IEnumerable<PropertyInfo> DataMembers(Type type)
         {
@@ -424,31 +425,36 @@ namespace Microsoft.LightSwitch.Runtime
             return one.GetType() == other.GetType() && object.Equals(GetKey(one), GetKey(other));
         }
 
+        /// <summary>The foreign keys of an implementation type, each with the type of entity it names.</summary>
+        private static IEnumerable<Tuple<Type, PropertyInfo>> ForeignKeys(Type type)
+        {
+            Tuple<Type, PropertyInfo>[] found;
+            if (!foreignKeys.TryGetValue(type, out found))
+            {
+                found = type.GetProperties()
+                    .Select(navigation => new { navigation.PropertyType, Association = navigation.GetCustomAttribute<AssociationAttribute>() })
+                    .Where(n => n.Association != null && n.Association.IsForeignKey)
+                    .Select(n => Tuple.Create(n.PropertyType, type.GetProperty(n.Association.ThisKey))).ToArray();
+                foreignKeys[type] = found;
+            }
+            return found;
+        }
+
         internal static bool RefersTo(Entity entity, Entity target)
         {
-            return entity.GetType().GetProperties().Any(navigation =>
-            {
-                AssociationAttribute association = navigation.GetCustomAttribute<AssociationAttribute>();
-                return association != null && association.IsForeignKey && navigation.PropertyType == target.GetType()
-                    && object.Equals(entity.GetType().GetProperty(association.ThisKey).GetValue(entity), GetKey(target));
-            });
+            return ForeignKeys(entity.GetType()).Any(f => f.Item1 == target.GetType() && object.Equals(f.Item2.GetValue(entity), GetKey(target)));
         }
 
         internal static void RemapForeignKeys(Entity entity, Dictionary<Tuple<Type, object>, object> keys)
         {
-            foreach (PropertyInfo navigation in entity.GetType().GetProperties())
+            foreach (Tuple<Type, PropertyInfo> foreignKey in ForeignKeys(entity.GetType()))
             {
-                AssociationAttribute association = navigation.GetCustomAttribute<AssociationAttribute>();
-                if (association != null && association.IsForeignKey)
+                object mapped;
+                if (keys.TryGetValue(Tuple.Create(foreignKey.Item1, foreignKey.Item2.GetValue(entity)), out mapped))
                 {
-                    PropertyInfo foreignKey = entity.GetType().GetProperty(association.ThisKey);
-                    object mapped;
-                    if (keys.TryGetValue(Tuple.Create(navigation.PropertyType, foreignKey.GetValue(entity)), out mapped))
-                    {
-                        entity.Loading = true;
-                        foreignKey.SetValue(entity, mapped);
-                        entity.Loading = false;
-                    }
+                    entity.Loading = true;
+                    foreignKey.Item2.SetValue(entity, mapped);
+                    entity.Loading = false;
                 }
             }
         }
