@@ -93,7 +93,7 @@ namespace Schulungsverwaltung.Tests
             System.Windows.Controls.TextBox thema = ((Microsoft.LightSwitch.Client.IScreenInternal)details).Controls["Schulungsthema"].Control;
 
             Assert.Equal("SQL", thema.Text);
-            Assert.Equal("White", thema.Foreground.ToString());
+            Assert.Equal("Black", thema.Foreground.ToString());
             Assert.Equal("Bold", thema.FontWeight.ToString());
             Assert.Equal("Orange", thema.Background.ToString());
             details.Schulung.Schulungsthema = "0123456789";
@@ -227,7 +227,7 @@ namespace Schulungsverwaltung.Tests
             App.ShowTeilnehmerliste();
             Teilnehmerliste liste = Active<Teilnehmerliste>();
             liste.Teilnehmer.SelectedItem = liste.Teilnehmer.Last();
-            Assert.Throws<NullReferenceException>(() => liste.Teilnahmebestätigung());
+            Assert.Throws<InvalidOperationException>(() => liste.Teilnahmebestätigung());
             Assert.DoesNotContain("Word", program.Output.ToString());
 
             liste.Teilnehmer.SelectedItem = liste.Teilnehmer.First();
@@ -247,7 +247,7 @@ namespace Schulungsverwaltung.Tests
             Environment.SetEnvironmentVariable("HOME", home);
             try
             {
-                TestProgram program = Seeded("\nkurse.html\ny\n");
+                TestProgram program = Seeded("\nkurse.html\ny\nkurse.html\nn\n");
                 App.ShowSchulungsliste();
                 Schulungsliste liste = Active<Schulungsliste>();
                 liste.ExportHTML();
@@ -260,6 +260,9 @@ namespace Schulungsverwaltung.Tests
                 Assert.Contains("<tr><td>C# &lt;Grundlagen&gt; &amp; mehr</td><td>", html);
                 Assert.Equal(3, html.Split("<tr>").Length - 1);
                 Assert.Contains("Wscript.Shell would run: \"" + path + "\"", program.Output.ToString());
+
+                liste.ExportHTML();
+                Assert.Equal(html, File.ReadAllText(path));
             }
             finally
             {

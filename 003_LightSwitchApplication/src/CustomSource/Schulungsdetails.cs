@@ -90,7 +90,7 @@ namespace LightSwitchApplication
         private void ControlAvailable(object sender, Microsoft.LightSwitch.Presentation.ControlAvailableEventArgs e)
         {
             var control = (System.Windows.Controls.TextBox)e.Control;
-            control.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.White);
+            control.Foreground = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Black);
             control.FontWeight = System.Windows.FontWeights.Bold;
             control.TextChanged += control_TextChanged;
 

@@ -57,6 +57,11 @@ namespace LightSwitchApplication
             Drucken.Teilnahmebestaetigung(this.Teilnehmer.SelectedItem, this.TeilnehmerSchulungen.SelectedItem.Schulung);
         }
     
+        private void Teilnahmebestätigung_CanExecute(ref bool result)
+        {
+            result = this.Teilnehmer.SelectedItem != null && this.TeilnehmerSchulungen.SelectedItem != null;
+        }
+    
         private void TestdatenGenerieren_Execute()
         {
             Random generator = new Random();
@@ -349,7 +354,9 @@ namespace LightSwitchApplication
                 }
                 static System.Exception _Teilnahmebestätigung_CanInvoke(LightSwitchApplication.Teilnehmerliste.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    return true ? null : ex;
+                    bool result = true;
+                    d.Screen.Teilnahmebestätigung_CanExecute(ref result);
+                    return result ? null : ex;
                 }
                 static void _Teilnahmebestätigung_InvokeMethod(LightSwitchApplication.Teilnehmerliste.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {

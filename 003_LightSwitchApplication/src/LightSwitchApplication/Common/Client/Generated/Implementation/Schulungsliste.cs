@@ -82,7 +82,7 @@ namespace LightSwitchApplication
                 string filename = this.ShowInputBox("Bitte Dateiname eingeben (kein vollständiger Pfad - Datei wird im Standardordner 'Dokumente' abgelegt!", "Export HTML");
                 if (filename == "") return;
                 string path = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), filename);
-                StreamWriter f = new StreamWriter(path, true);   // true für updateable
+                StreamWriter f = new StreamWriter(path, false);   // false: vorhandene Datei wird überschrieben
                 f.WriteLine("<html><body><table>");
                 foreach (LightSwitchApplication.Schulung s in this.Schulungen)
                 {
