@@ -16,9 +16,8 @@ public class ApplicationDefinitionLoader : MR.IApplicationDefinitionLoaderServic
     {
          List<Stream> streams = new List<Stream>();
 
-        MemoryStream stream = null;
         XDocument xdoc = XDocument.Load(AppDefinition);
-        stream = new MemoryStream();
+        MemoryStream stream = new MemoryStream();
         xdoc.Save(stream);
         stream.Seek(0, System.IO.SeekOrigin.Begin);
         streams.Add(stream);

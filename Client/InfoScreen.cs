@@ -6,20 +6,12 @@ namespace LightSwitchApplication
     {
         partial void Info_Activated()
         {
-            int AnzahlTeilnehmer;
-            int AnzahlReferenten;
-            int AnzahlSchulungen;
-
-
             var dw = Application.CreateDataWorkspace();
 
 
-            AnzahlTeilnehmer = dw.ApplicationData.Teilnehmer.Cast<Teilnehmer>().Count();
-            AnzahlReferenten = dw.ApplicationData.Referenten.Cast<Referent>().Count();
-            AnzahlSchulungen = dw.ApplicationData.Schulungen.Cast<Schulung>().Count();
-            this.AnzahlTeilnehmer = AnzahlTeilnehmer.ToString() + " Teilnehmer";
-            this.AnzahlReferenten = AnzahlReferenten.ToString() + " Referenten";
-            this.AnzahlSchulungen = AnzahlSchulungen.ToString() + " Schulungen";
+            this.AnzahlTeilnehmer = dw.ApplicationData.Teilnehmer.Count().ToString() + " Teilnehmer";
+            this.AnzahlReferenten = dw.ApplicationData.Referenten.Count().ToString() + " Referenten";
+            this.AnzahlSchulungen = dw.ApplicationData.Schulungen.Count().ToString() + " Schulungen";
         }
 
     }

@@ -252,7 +252,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Schulungsliste, Schulungsliste.DetailsClass, LightSwitchApplication.Schulung>)(object)(base.GetItem(Schulungsliste.DetailsClass.PropertySetProperties.Schulungen)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<Schulungsliste, Schulungsliste.DetailsClass, LightSwitchApplication.Schulung>)(base.GetItem(Schulungsliste.DetailsClass.PropertySetProperties.Schulungen)));
                     }
                 }
 
@@ -270,7 +270,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<Schulungsliste, Schulungsliste.DetailsClass>)(object)(base.GetItem(Schulungsliste.DetailsClass.CommandSetProperties.ExportHTML)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<Schulungsliste, Schulungsliste.DetailsClass>)(base.GetItem(Schulungsliste.DetailsClass.CommandSetProperties.ExportHTML)));
                     }
                 }
 
@@ -278,7 +278,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<Schulungsliste, Schulungsliste.DetailsClass>)(object)(base.GetItem(Schulungsliste.DetailsClass.CommandSetProperties.gridEditSelected)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<Schulungsliste, Schulungsliste.DetailsClass>)(base.GetItem(Schulungsliste.DetailsClass.CommandSetProperties.gridEditSelected)));
                     }
                 }
 
@@ -296,7 +296,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<Schulungsliste, Schulungsliste.DetailsClass>)(object)(base.GetItem(Schulungsliste.DetailsClass.MethodSetProperties.ExportHTML)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<Schulungsliste, Schulungsliste.DetailsClass>)(base.GetItem(Schulungsliste.DetailsClass.MethodSetProperties.ExportHTML)));
                     }
                 }
 
@@ -304,7 +304,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<Schulungsliste, Schulungsliste.DetailsClass>)(object)(base.GetItem(Schulungsliste.DetailsClass.MethodSetProperties.gridEditSelected)));
+                        return ((Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<Schulungsliste, Schulungsliste.DetailsClass>)(base.GetItem(Schulungsliste.DetailsClass.MethodSetProperties.gridEditSelected)));
                     }
                 }
 
