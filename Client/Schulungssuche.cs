@@ -137,7 +137,7 @@ namespace LightSwitchApplication
                      new global::System.Action<global::LightSwitchApplication.Schulungssuche>(__Schulungssuche_InvokeCreated),
                      new global::System.Action<global::LightSwitchApplication.Schulungssuche>(__Schulungssuche_InvokeActivated),
                      new global::System.Func<global::LightSwitchApplication.Schulungssuche, global::System.Exception, bool>(__Schulungssuche_InvokeSaveErrorEvent));
-                var p0 =  PropertySetProperties.SchulungImZeitraum;
+                var ensureInitialized =  PropertySetProperties.SchulungImZeitraum;
             }
             
             private static void __Schulungssuche_InvokeInitializeDataWorkspace(Schulungssuche s, global::System.Collections.Generic.List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -187,7 +187,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {   
                 CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, Teilnehmer>.Entry Teilnehmer_Single_entry = MethodSetProperties.Teilnehmer_Single;
-                DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, Teilnehmer>.Entry Teilnehmer_entry_0 = PropertySetProperties.Teilnehmer;
+                DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, Teilnehmer>.Entry Teilnehmer_entry = PropertySetProperties.Teilnehmer;
             }
             
             /// <summary>

@@ -240,7 +240,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 LightSwitchApplication.Schulung.DetailsClass.__SchulungEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Schulung, LightSwitchApplication.Schulung.DetailsClass>.Entry(new System.Func<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Schulung>, LightSwitchApplication.Schulung>(LightSwitchApplication.Schulung.DetailsClass.__Schulung_CreateNew), new System.Action<LightSwitchApplication.Schulung>(LightSwitchApplication.Schulung.DetailsClass.__Schulung_Created), new System.Func<LightSwitchApplication.Schulung, bool>(LightSwitchApplication.Schulung.DetailsClass.__Schulung_AllowSaveWithErrors));
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Schulung, LightSwitchApplication.Schulung.DetailsClass, int>.Entry _Schulung_PropertySet_3_Id = LightSwitchApplication.Schulung.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Schulung, LightSwitchApplication.Schulung.DetailsClass, int>.Entry _Schulung_PropertySet_Id = LightSwitchApplication.Schulung.DetailsClass.PropertySetProperties.Id;
             }
             
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

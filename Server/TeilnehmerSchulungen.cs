@@ -90,7 +90,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 LightSwitchApplication.TeilnehmerSchulungen.DetailsClass.__TeilnehmerSchulungenEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.TeilnehmerSchulungen, LightSwitchApplication.TeilnehmerSchulungen.DetailsClass>.Entry(new System.Func<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.TeilnehmerSchulungen>, LightSwitchApplication.TeilnehmerSchulungen>(LightSwitchApplication.TeilnehmerSchulungen.DetailsClass.__TeilnehmerSchulungen_CreateNew), new System.Action<LightSwitchApplication.TeilnehmerSchulungen>(LightSwitchApplication.TeilnehmerSchulungen.DetailsClass.__TeilnehmerSchulungen_Created), new System.Func<LightSwitchApplication.TeilnehmerSchulungen, bool>(LightSwitchApplication.TeilnehmerSchulungen.DetailsClass.__TeilnehmerSchulungen_AllowSaveWithErrors));
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.TeilnehmerSchulungen, LightSwitchApplication.TeilnehmerSchulungen.DetailsClass, int>.Entry _TeilnehmerSchulungen_PropertySet_0_Id = LightSwitchApplication.TeilnehmerSchulungen.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.TeilnehmerSchulungen, LightSwitchApplication.TeilnehmerSchulungen.DetailsClass, int>.Entry _TeilnehmerSchulungen_PropertySet_Id = LightSwitchApplication.TeilnehmerSchulungen.DetailsClass.PropertySetProperties.Id;
             }
             
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
